@@ -1,0 +1,28 @@
+namespace Obsalin;
+
+public class AppSettings
+{
+    public string PhoneFormat { get; set; } = Module1.SERT("011", 1089165187);
+
+    public string FilterPhoneInitial { get; set; } = Module1.SERT("ॱॸ॰ॸॷॸॶ", 1376717123);
+
+    public string Username { get; set; } = "";
+
+    public string Password { get; set; } = "";
+
+    public bool IsSaveOnlyHasPhone { get; set; } = false;
+
+    public int IntervalListMin { get; set; } = 1;
+
+    public int IntervalListMax { get; set; } = 5;
+
+    public int IntervalNextPageMin { get; set; } = 1;
+
+    public int IntervalNextPageMax { get; set; } = 5;
+
+    public int IntervalDetailMin { get; set; } = 1;
+
+    public int IntervalDetailMax { get; set; } = 5;
+
+    public string FilterUrls { get; set; } = Module1.SERT("", 1659483499);
+}
