@@ -2,9 +2,9 @@ namespace Obsalin;
 
 public class AppSettings
 {
-    public string PhoneFormat { get; set; } = Module1.SERT("011", 1089165187);
+    public string PhoneFormat { get; set; } = StringCipher.Decode("011", 1089165187);
 
-    public string FilterPhoneInitial { get; set; } = Module1.SERT("ॱॸ॰ॸॷॸॶ", 1376717123);
+    public string FilterPhoneInitial { get; set; } = StringCipher.Decode("ॱॸ॰ॸॷॸॶ", 1376717123);
 
     public string Username { get; set; } = "";
 
@@ -24,5 +24,5 @@ public class AppSettings
 
     public int IntervalDetailMax { get; set; } = 5;
 
-    public string FilterUrls { get; set; } = Module1.SERT("", 1659483499);
+    public string FilterUrls { get; set; } = StringCipher.Decode("", 1659483499);
 }

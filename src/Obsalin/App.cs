@@ -1,0 +1,19 @@
+/*
+ * Program-wide state shared by the forms: the forms to translate, and debug output.
+ */
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public static class App
+    {
+        public static List<Form> TranslateForms { get; } = new List<Form>();
+
+        public static void Debug(string message, string title)
+        {
+            Console.Error.WriteLine($"{title}: {message}");
+        }
+    }
+}

@@ -1,0 +1,18 @@
+/*
+ * One collected lead: an OLX user with their phone.
+ */
+namespace Obsalin
+{
+    public class Lead
+    {
+        public string UserId { get; set; }
+
+        public string Name { get; set; }
+
+        public string Phone { get; set; }
+
+        public string City { get; set; }
+
+        public string Url { get; set; }
+    }
+}
