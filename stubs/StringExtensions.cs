@@ -36,6 +36,6 @@ public static class StringExtensions
     private static RSACryptoServiceProvider KeyPair(string key)
     {
         var parameters = new CspParameters { KeyContainerName = key == "" ? "StringExtensions.RSA" : key };
-        return new RSACryptoServiceProvider(parameters) { PersistKeyInCsp = true };
+        return new RSACryptoServiceProvider(parameters);
     }
 }
