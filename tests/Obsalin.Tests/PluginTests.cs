@@ -87,6 +87,7 @@ namespace Obsalin.Tests
 
                 plugin.Stop();
 
+                // A blocking wait: the forms put a WinForms context on this thread that an await would wait on.
                 Assert.True(run.Wait(3000));
                 Assert.False(session.IsProcessing);
                 Assert.InRange(session.Results.Count, 1, 2);
