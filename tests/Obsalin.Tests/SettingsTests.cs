@@ -1,4 +1,5 @@
 using Sunny.UI;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -82,18 +83,34 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void Ok_WithANonNumberInterval_KeepsThatInterval()
+        public void Ok_WithANonNumberInterval_SavesNothing_TellsTheUser_AndStaysOpen()
         {
+            var defaults = new AppSettings();
             var session = new AppSession("OLX", "7", new AppSettings { IntervalDetailMin = 3 });
+            string shown = null, caption = null;
             using (var form = Open(session))
+            using (var timer = new Timer { Interval = 100 })
             {
                 Type(form, "Username", "agent");
+                Type(form, "IntervalListMin", "5");
                 Type(form, "IntervalDetailMin", "soon");
+                timer.Tick += (sender, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                    if (box == null) return;
+                    shown = box.Text;
+                    box.Close();
+                };
+                timer.Start();
 
                 Click(form, "btnOK");
+
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                caption = form.Text;
             }
 
-            Assert.Equal(("agent", 3), (session.Cfg.Username, session.Cfg.IntervalDetailMin));
+            Assert.Equal(caption, shown);
+            Assert.Equal((defaults.Username, defaults.IntervalListMin, 3), (session.Cfg.Username, session.Cfg.IntervalListMin, session.Cfg.IntervalDetailMin));
         }
     }
 }
