@@ -87,7 +87,7 @@ namespace Obsalin.Tests
         {
             var defaults = new AppSettings();
             var session = new AppSession("OLX", "7", new AppSettings { IntervalDetailMin = 3 });
-            string shown = null, caption = null;
+            string shown = null;
             using (var form = Open(session))
             using (var timer = new Timer { Interval = 100 })
             {
@@ -105,11 +105,9 @@ namespace Obsalin.Tests
 
                 Click(form, "btnOK");
 
-                Assert.Equal(DialogResult.None, form.DialogResult);
-                caption = form.Text;
+                Assert.Equal((DialogResult.None, form.Text), (form.DialogResult, shown));
             }
 
-            Assert.Equal(caption, shown);
             Assert.Equal((defaults.Username, defaults.IntervalListMin, 3), (session.Cfg.Username, session.Cfg.IntervalListMin, session.Cfg.IntervalDetailMin));
         }
     }
