@@ -152,7 +152,7 @@ namespace Obsalin
         }
 
         /// <summary>
-        /// Each static method in this run takes no arguments and returns its own fixed string
+        /// Each static method below takes no arguments and returns its own fixed string
         /// literal; none reads or writes session state, so they can be called without an instance
         /// and always give the same value.
         /// </summary>
@@ -381,10 +381,6 @@ namespace Obsalin
             return "h55a678b072ad9987b63e0f2dh6cc69h";
         }
 
-        /// <summary>
-        /// Same pattern continues: one constant literal per method, with no shared field and no
-        /// dependence on call order.
-        /// </summary>
         public static string h9390f02c1c1efa8a330f4b5b0bcc580()
         {
             return "he7ahe814ef8d55hf7b745e0dc21hh74";
@@ -615,9 +611,6 @@ namespace Obsalin
             return "c2fc7702d4a1e5387828bfd6d78f5300";
         }
 
-        /// <summary>
-        /// Last literal-returning method; like the rest, its result never changes between calls.
-        /// </summary>
         public static string hc35d88436h08ba56dd2caff2hc8ha3a()
         {
             return "hfh139c1cha8b6e3216844de9dd1812e";
