@@ -6,7 +6,6 @@
  * stamp. Flags, paging values, id lists and counters are left for callers to advance and reset.
  * The static methods return fixed literals and touch no session state.
  */
-using Obsalin;
 using System;
 using System.Collections.Generic;
 
